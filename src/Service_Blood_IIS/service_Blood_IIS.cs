@@ -4,36 +4,6 @@ using System.Data;
 
 namespace Calvalia.SOA.Mobile5.Service_IIS.Service_Blood_IIS
 {
-    [ServiceContract()]
-    public interface IService_Blood
-    {
-
-        [OperationContract]
-        string GetData(int value);
-
-
-        [OperationContract]
-        DataSet Getlist(string sType, string sParm);
-        [OperationContract]
-        DataSet GetStockIn();
-
-
-
-        [OperationContract]
-        DataSet GetWeiPei();
-
-        [OperationContract]
-        DataSet GetYiPei();
-        [OperationContract]
-        DataSet GetDayOfBlood(DateTime dateTime);
-        [OperationContract]
-        DataSet GetUnAccept(DateTime dateTime);
-
-        [OperationContract]
-        string DrawBloodSelf(string sType, long mrn, int series, string xdh, string bedid, string remark, decimal count, string sOperjp);
-
-    }
-
     [System.Diagnostics.DebuggerStepThrough]
     [System.CodeDom.Compiler.GeneratedCode("System.ServiceModel", "3.0.0.0")]
     public class Service_BloodClient : ClientBase<IService_Blood>, IService_Blood

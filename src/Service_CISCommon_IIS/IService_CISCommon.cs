@@ -6,7 +6,7 @@ using System.Data.OleDb;
 
 namespace Calvalia.SOA.Mobile5.Service_IIS.Service_CISCommon_IIS
 {
-    [ServiceContract]
+    [ServiceContract(ConfigurationName = "Service_CISCommon_IIS.IService_CISCommon")]
     public partial interface IService_CISCommon
     {
         /// <summary>

@@ -10,7 +10,7 @@ namespace Calvalia.SOA.Mobile5.Service_IIS.Service_Oper_IIS
     /// Surgery service contract. Service_OperClient implements it by forwarding every call
     /// positionally, so signatures here and there must match.
     /// </summary>
-    [ServiceContract]
+    [ServiceContract(ConfigurationName = "Service_Oper_IIS.IService_Oper")]
     public interface IService_Oper
     {
 
