@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ServiceModel;
 using Calvalia.SOA.Mobile5.Service_IIS;
 using Xunit;
@@ -6,17 +7,18 @@ using Xunit;
 namespace Service_Mobile.Tests
 {
     /// <summary>
-    /// Starts the service in the test process through its own start code, and calls it over HTTP
-    /// as a handheld does.
+    /// Starts the back-end stand-ins and the service in the test process through their own start
+    /// code, and calls the service over HTTP as a handheld does.
     /// </summary>
     public sealed class ServiceFixture : IDisposable
     {
-        private readonly ServiceHost host;
+        private readonly List<ServiceHost> hosts;
         private readonly ChannelFactory<IService_Mobile> factory;
 
         public ServiceFixture()
         {
-            host = Program.Start();
+            hosts = Backend.Program.Start();
+            hosts.Add(Program.Start());
             var binding = new BasicHttpBinding { MaxReceivedMessageSize = 67108864 };
             factory = new ChannelFactory<IService_Mobile>(binding, new EndpointAddress("http://localhost:8730/Service_Mobile.svc"));
             Service = factory.CreateChannel();
@@ -27,7 +29,7 @@ namespace Service_Mobile.Tests
         public void Dispose()
         {
             factory.Abort();
-            host.Abort();
+            hosts.ForEach(h => h.Abort());
         }
     }
 
