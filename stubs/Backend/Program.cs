@@ -12,6 +12,7 @@ namespace Backend
         private static readonly Dictionary<string, Type> StandIns = new Dictionary<string, Type>
         {
             { "Service_Common", typeof(CommonStandIn) },
+            { "Service_Pharmcy", typeof(PharmcyStandIn) },
         };
 
         public static List<ServiceHost> Start()
