@@ -13,6 +13,10 @@ namespace Backend
         {
             { "Service_Common", typeof(CommonStandIn) },
             { "Service_Pharmcy", typeof(PharmcyStandIn) },
+            { "Service_Order", typeof(OrderStandIn) },
+            { "Service_CPOE", typeof(CPOEStandIn) },
+            { "Service_Charge", typeof(ChargeStandIn) },
+            { "Service_CISCommon", typeof(CISCommonStandIn) },
         };
 
         public static List<ServiceHost> Start()
