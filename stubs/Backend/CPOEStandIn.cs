@@ -43,7 +43,7 @@ namespace Backend
         /// <summary>
         /// The number of rows that a list finds and the milliseconds it took, as rows|ms.
         /// </summary>
-        private static string Timed(Func<IEnumerable<DataRow>> list)
+        internal static string Timed(Func<IEnumerable<DataRow>> list)
         {
             Stopwatch watch = Stopwatch.StartNew();
             int count = list().Count();

@@ -17,6 +17,9 @@ namespace Backend
             { "Service_CPOE", typeof(CPOEStandIn) },
             { "Service_Charge", typeof(ChargeStandIn) },
             { "Service_CISCommon", typeof(CISCommonStandIn) },
+            { "Service_Patient", typeof(PatientStandIn) },
+            { "Service_WardSupport", typeof(WardSupportStandIn) },
+            { "Service_Food", typeof(FoodStandIn) },
         };
 
         public static List<ServiceHost> Start()
