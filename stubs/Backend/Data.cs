@@ -92,15 +92,15 @@ namespace Backend
         }
 
         /// <summary>
-        /// Adds a row numbered one more than the greatest number in its number column, and answers
-        /// with that number.
+        /// Adds a row numbered one more than the greatest number in its number column, whatever
+        /// the values give for that column, and answers with that number.
         /// </summary>
         public static long AddNumbered(string table, string numberColumn, params object[] values)
         {
             lock (Store)
             {
                 long number = Find(table).Select(r => Number(r[numberColumn])).DefaultIfEmpty(0).Max() + 1;
-                Add(table, new object[] { numberColumn, number }.Concat(values).ToArray());
+                Add(table, values.Concat(new object[] { numberColumn, number }).ToArray());
                 return number;
             }
         }
@@ -146,6 +146,17 @@ namespace Backend
                     field.SetValue(record, converted);
             }
             return (T)record;
+        }
+
+        /// <summary>
+        /// The data members of a record with a simple value, as column and value pairs.
+        /// </summary>
+        public static object[] Members(object record)
+        {
+            return record.GetType().GetProperties().Where(p => p.IsDefined(typeof(System.Runtime.Serialization.DataMemberAttribute), false))
+                .Select(p => new { p.Name, Value = p.GetValue(record) })
+                .Where(m => m.Value == null || m.Value is string || m.Value.GetType().IsPrimitive || m.Value is decimal || m.Value is DateTime)
+                .SelectMany(m => new[] { m.Name, m.Value }).ToArray();
         }
 
         public static T[] Fill<T>(IEnumerable<DataRow> rows) where T : new()

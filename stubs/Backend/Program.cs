@@ -20,6 +20,7 @@ namespace Backend
             { "Service_Patient", typeof(PatientStandIn) },
             { "Service_WardSupport", typeof(WardSupportStandIn) },
             { "Service_Food", typeof(FoodStandIn) },
+            { "Service_Nur", typeof(NurStandIn) },
         };
 
         public static List<ServiceHost> Start()
