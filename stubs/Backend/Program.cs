@@ -21,6 +21,11 @@ namespace Backend
             { "Service_WardSupport", typeof(WardSupportStandIn) },
             { "Service_Food", typeof(FoodStandIn) },
             { "Service_Nur", typeof(NurStandIn) },
+            { "Service_Report", typeof(ReportStandIn) },
+            { "Service_Oper", typeof(OperStandIn) },
+            { "Service_Consultation", typeof(ConsultationStandIn) },
+            { "Service_Blood", typeof(BloodStandIn) },
+            { "HSMS_InterFace", typeof(HSMSStandIn) },
         };
 
         public static List<ServiceHost> Start()

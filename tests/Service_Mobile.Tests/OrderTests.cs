@@ -28,9 +28,9 @@ namespace Service_Mobile.Tests
         public void J12_OrderAndExecutionLists()
         {
             var service = fixture.Service;
-            Assert.Equal(new[] { "3001", "3101", "3201" }, service.Order_Get_Orderlist("", "0", "100001", "1", "", "", "", "", "").Select(o => o.orderno));
+            Assert.Equal(new[] { "3001", "3101", "3103", "3201" }, service.Order_Get_Orderlist("", "0", "100001", "1", "", "", "", "", "").Select(o => o.orderno));
             Assert.Contains("\"orderno\":\"3003\"", service.Order_Get_Orderlist_Json("1", "0302", "01", "", "", "", "", ""));
-            Assert.StartsWith("3|", service.Order_Time_Get_Orderlist("0", "100001", "1", "", "", "", "", ""));
+            Assert.StartsWith("4|", service.Order_Time_Get_Orderlist("0", "100001", "1", "", "", "", "", ""));
             Assert.Equal(new[] { "9001", "9002" }, service.Order_Get_OrderDolist("", "0", "100001", "1", "2026-12-13", "2026-12-13", "", "", "").Select(d => d.execrdn));
             Assert.StartsWith("2|", service.Order_Time_Get_OrderDolist("0", "100001", "1", "2026-12-13", "2026-12-13", "", "", ""));
             Assert.Equal(new[] { "08:00", "14:00" }, service.Order_Get_OrderDoSchedule("", "0", "100001", "1", "2026-12-13", "2026-12-13", "", "", "").Select(s => s.datedo));
