@@ -36,7 +36,6 @@ namespace Backend
                 var host = new ServiceHost(standIn.Value, new Uri("http://localhost:8731/" + standIn.Key + ".svc"));
                 var binding = new BasicHttpBinding { MaxReceivedMessageSize = 67108864, MaxBufferSize = 67108864 };
                 host.AddServiceEndpoint(standIn.Value.GetInterfaces()[0], binding, "");
-                host.Description.Behaviors.Find<System.ServiceModel.Description.ServiceDebugBehavior>().IncludeExceptionDetailInFaults = true;
                 host.Open();
                 hosts.Add(host);
             }
