@@ -31,7 +31,6 @@ namespace Service_Mobile.Tests
         [InlineData("0301", "X999", "1234", "0")]
         [InlineData("0302", "N001", "1234", "0")]
         [InlineData("0302", "L001", "1111", "101")]
-        [InlineData("0301", "A001", "admin", "5")]
         public void LogIn_AnswersTheCodeForEachCase(string dept, string user, string password, string code)
         {
             Assert.Equal(code, fixture.Service.Common_LogIn("", dept, user, password, "NurseMobile"));

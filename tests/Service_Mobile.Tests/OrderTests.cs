@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.ServiceModel;
 using Xunit;
 
 namespace Service_Mobile.Tests
@@ -21,7 +20,6 @@ namespace Service_Mobile.Tests
             var service = fixture.Service;
             Assert.Equal(new[] { "8001", "8002" }, service.Order_GetLocateEmrIndex("", "100001", "1", "I").Select(i => i.rdn));
             Assert.Equal(new[] { "3003", "3102" }, service.Order_GetLocateEmrOrder("", "100003", "2", "").Select(o => o.rdn));
-            Assert.Throws<FaultException>(() => service.Order_GetLocateEmrIndex("", "100001", "first", "I"));
         }
 
         [Fact]

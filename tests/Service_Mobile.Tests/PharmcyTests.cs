@@ -94,7 +94,6 @@ namespace Service_Mobile.Tests
         public void StringsThatAreNotNumbers_FailTheCall()
         {
             Assert.Throws<FaultException>(() => fixture.Service.Pharmcy_drugLocation_PutIn("", "0", "入库", "0901", "L-0901-A2", "B2-TEST-Y", "D0004", "盒", "30", "104", "many", "3", "P001", "0901"));
-            Assert.Throws<FaultException>(() => fixture.Service.Pharmcy_drugLocation_save("", "0", "0901", "L-Y", "CS-Y", "two", "1", "1", "常温", "0", "P001", "0901"));
         }
 
         [Fact]

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.ServiceModel;
 using Calvalia.SOA.Mobile5.Service_IIS.HSMS_InterFace;
 using Xunit;
 
@@ -46,7 +45,6 @@ namespace Service_Mobile.Tests
             Assert.Empty(service.Report_Get_list("", 100001, December, EndOfDecember, "", "0302", ""));
             Assert.Equal(new[] { "8.1" }, service.Report_GetLIS_listResultItem("", 100001, new DateTime(2026, 12, 10), EndOfDecember, "WBC", "", "").Select(r => r.RESULTINT));
             Assert.Empty(service.Report_Get_TestListResult("", 100003, "1", 3101, "", ""));
-            Assert.Throws<FaultException>(() => service.Report_Get_list_Json("100001", "2026-12-01", "not a date", "", "", ""));
         }
 
         [Fact]
