@@ -23,7 +23,7 @@ namespace Backend
         public DataSet Getlist(string sType, string sParm)
         {
             string column = sType == "0" ? "mrn" : sType == "1" ? "xdh" : sType == "2" ? "abo" : null;
-            return Answer(column == null ? new DataRow[0] : Data.Find("blood").Where(r => Data.Text(r[column]) == sParm));
+            return Answer(column == null ? new DataRow[0] : Data.Match("blood", column, sParm));
         }
 
         public DataSet GetStockIn()

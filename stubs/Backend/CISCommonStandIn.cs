@@ -30,7 +30,7 @@ namespace Backend
 
         public DataSet u_GetDevicebyDeptid(string deptid)
         {
-            return Data.Answer("phones", Data.Find("phones").Where(r => Data.Text(r["usedeptid"]) == deptid));
+            return Data.Answer("phones", Data.Match("phones", "usedeptid", deptid));
         }
 
         public string GetData(int value) { throw new NotSupportedException(); }

@@ -148,7 +148,7 @@ namespace Backend
 
         private static string Record(string sExemode, string orderno, string mark, string dodate, string mrn, string series, string domany, string docode, string reasonmark, string sRelaMark, string checker, string devicetype, string resultcode, string allergyItem, string operdept, string operjp)
         {
-            DataRow order = Data.Find("stru_PatOrderList", "orderno", orderno).FirstOrDefault(r => Data.Text(r["mrn"]) == mrn && Data.Text(r["series"]) == series);
+            DataRow order = Data.Match("stru_PatOrderList", "orderno", orderno, "mrn", mrn, "series", series).FirstOrDefault();
             if (order == null || (sExemode != "0" && sExemode != "1" && sExemode != "2"))
                 return "0";
             if (sExemode == "0")
@@ -167,7 +167,7 @@ namespace Backend
         public stru_ErgyExeItem[] Get_AllergyListExe(string sKind, string sParm, string sOperdept, string sOperJp)
         {
             string column = sKind == "0" ? "mrn" : sKind == "1" ? "ypxh" : null;
-            return column == null ? new stru_ErgyExeItem[0] : Data.Fill<stru_ErgyExeItem>(Data.Find("stru_ErgyExeItem").Where(r => Data.Text(r[column]) == sParm));
+            return column == null ? new stru_ErgyExeItem[0] : Data.Fill<stru_ErgyExeItem>(Data.Match("stru_ErgyExeItem", column, sParm));
         }
 
         /// <summary>

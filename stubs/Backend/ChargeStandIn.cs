@@ -1,6 +1,7 @@
 // Stand-in for the hospital's charge service (Service_Charge_IIS.IService_Charge): the charge items
 // of each order code, and executions recorded with their charges, over data.xml.
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
@@ -25,7 +26,7 @@ namespace Backend
         /// </summary>
         public string ExecuteDo(string mrn, string series, string ordertype, string orderno, string exeOrdercode, string exeOrderrdn, string exeMany, string exeremark, string dr, string deptin, string operdept, string operjp)
         {
-            DataRow order = Data.Find("stru_PatOrderList", "orderno", orderno).FirstOrDefault(r => Data.Text(r["mrn"]) == mrn && Data.Text(r["series"]) == series);
+            DataRow order = Data.Match("stru_PatOrderList", "orderno", orderno, "mrn", mrn, "series", series).FirstOrDefault();
             if (order == null)
                 return "0";
             decimal many = decimal.Parse(exeMany, CultureInfo.InvariantCulture);
@@ -44,9 +45,9 @@ namespace Backend
             return total.ToString("0.00", CultureInfo.InvariantCulture);
         }
 
-        private static System.Collections.Generic.IEnumerable<DataRow> Items(string docode)
+        private static IEnumerable<DataRow> Items(string docode)
         {
-            return Data.Find("stru_ChargeItems").Where(r => Data.Text(r["docode"]) == docode);
+            return Data.Match("stru_ChargeItems", "docode", docode);
         }
 
         public string GetData(int value) { throw new NotSupportedException(); }

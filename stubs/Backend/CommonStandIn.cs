@@ -17,7 +17,7 @@ namespace Backend
 
         public STR_Application[] GetApplications(string sDeviceSN)
         {
-            return Data.Fill<STR_Application>(Data.Find("STR_Application").Where(r => Data.Text(r["devicesn"]) == sDeviceSN));
+            return Data.Fill<STR_Application>(Data.Match("STR_Application", "devicesn", sDeviceSN));
         }
 
         /// <summary>

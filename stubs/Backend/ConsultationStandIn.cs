@@ -11,7 +11,7 @@ namespace Backend
     {
         public stru_Consultation[] Get_Content(long mrn, int series, long orderno, string sOperdept, string sOperJp)
         {
-            return Data.Fill<stru_Consultation>(Data.Find("stru_Consultation").Where(r => Data.Number(r["mrn"]) == mrn && Data.Number(r["series"]) == series && Data.Number(r["orderno"]) == orderno));
+            return Data.Fill<stru_Consultation>(Data.Match("stru_Consultation", "mrn", mrn, "series", series, "orderno", orderno));
         }
 
         /// <summary>

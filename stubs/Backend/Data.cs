@@ -27,6 +27,20 @@ namespace Backend
         /// </summary>
         public static List<DataRow> Find(string table, params object[] filters)
         {
+            return Select(table, true, filters);
+        }
+
+        /// <summary>
+        /// The rows of a table whose columns hold exactly the values given, as column and value
+        /// pairs, empty ones too.
+        /// </summary>
+        public static List<DataRow> Match(string table, params object[] filters)
+        {
+            return Select(table, false, filters);
+        }
+
+        private static List<DataRow> Select(string table, bool emptyPicksAll, object[] filters)
+        {
             lock (Store)
             {
                 DataTable t = Store.Tables[table];
@@ -37,7 +51,7 @@ namespace Backend
                 {
                     string column = (string)filters[i];
                     string value = Text(filters[i + 1]);
-                    if (value != "")
+                    if (value != "" || !emptyPicksAll)
                         rows = rows.Where(r => Text(r[column]) == value).ToList();
                 }
                 return rows.ToList();
@@ -88,7 +102,7 @@ namespace Backend
         /// </summary>
         public static DataRow Lookup(string table, string column, object value)
         {
-            return Find(table).FirstOrDefault(r => Text(r[column]) == Text(value));
+            return Match(table, column, value).FirstOrDefault();
         }
 
         /// <summary>

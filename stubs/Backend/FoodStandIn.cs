@@ -36,7 +36,7 @@ namespace Backend
             if (sType == "0")
                 return Data.Fill<stru_PatientFoodRdn>(Data.Find("stru_PatientFoodRdn", "foodtype", sParm));
             if (sType == "1")
-                return Data.Fill<stru_PatientFoodRdn>(Data.Find("stru_PatientFoodRdn").Where(r => Data.Text(r["foodrdn"]) == sParm));
+                return Data.Fill<stru_PatientFoodRdn>(Data.Match("stru_PatientFoodRdn", "foodrdn", sParm));
             return new stru_PatientFoodRdn[0];
         }
 
@@ -119,7 +119,7 @@ namespace Backend
         private static IEnumerable<DataRow> Meals(long rdn, string stype, string sparm)
         {
             if (stype == "0")
-                return Data.Find("stru_Patientprepare").Where(r => Data.Number(r["rdn"]) == rdn);
+                return Data.Match("stru_Patientprepare", "rdn", rdn);
             if (stype == "1")
                 return Data.Find("stru_Patientprepare").Where(r => Data.Time(r["dodate"]).Date == Data.Time(sparm).Date);
             return new DataRow[0];

@@ -24,12 +24,12 @@ namespace Backend
             int kind;
             if (!int.TryParse(stype, out kind) || kind < 0 || kind >= columns.Length)
                 return new DataRow[0];
-            return Data.Find(table).Where(r => Data.Text(r[columns[kind]]) == sparm).ToList();
+            return Data.Match(table, columns[kind], sparm);
         }
 
         private static IEnumerable<DataRow> Records(string lmrn, string iseries)
         {
-            return Data.Find("stru_ListbyModelid").Where(r => Data.Text(r["mrn"]) == lmrn && Data.Text(r["series"]) == iseries).ToList();
+            return Data.Match("stru_ListbyModelid", "mrn", lmrn, "series", iseries);
         }
 
         private static IEnumerable<DataRow> Physio(string lmrn, string iseries, string ctype)
@@ -186,7 +186,7 @@ namespace Backend
 
         public stru_PatInfoAll[] GetRecPatInfo(string lmrn, string iseries, string sOperdept, string sOperJp)
         {
-            return Data.Fill<stru_PatInfoAll>(Data.Find("stru_PatInfoAll").Where(r => Data.Text(r["mrn"]) == lmrn && Data.Text(r["series"]) == iseries));
+            return Data.Fill<stru_PatInfoAll>(Data.Match("stru_PatInfoAll", "mrn", lmrn, "series", iseries));
         }
 
         /// <summary>
@@ -288,7 +288,7 @@ namespace Backend
 
         public stru_PNurInfo[] GetPNURInfo(string lmrn, string iseries, string sOperdept, string sOperJp)
         {
-            return Data.Fill<stru_PNurInfo>(Data.Find("stru_PNurInfo").Where(r => Data.Text(r["mrn"]) == lmrn && Data.Text(r["series"]) == iseries));
+            return Data.Fill<stru_PNurInfo>(Data.Match("stru_PNurInfo", "mrn", lmrn, "series", iseries));
         }
 
         /// <summary>
@@ -306,7 +306,7 @@ namespace Backend
 
         public string[] GetAttendingGroup(string deptid)
         {
-            return Data.Find("emp_group").Where(r => Data.Text(r["deptid"]) == deptid).Select(r => Data.Text(r["attending"])).Distinct().ToArray();
+            return Data.Match("emp_group", "deptid", deptid).Select(r => Data.Text(r["attending"])).Distinct().ToArray();
         }
 
         public string GetData(int value) { throw new NotSupportedException(); }

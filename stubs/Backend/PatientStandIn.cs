@@ -47,7 +47,7 @@ namespace Backend
         /// </summary>
         internal static string WardsOf(string building)
         {
-            return string.Join(";", Data.Find("stru_PatBed").Where(r => Data.Text(r["building"]) == building)
+            return string.Join(";", Data.Match("stru_PatBed", "building", building)
                 .Select(r => Data.Text(r["warddeptid"]) + "|" + Data.Text(r["warddeptname"])).Distinct());
         }
 
@@ -56,7 +56,7 @@ namespace Backend
         /// </summary>
         internal static string BedsOf(string ward)
         {
-            return string.Join(";", Data.Find("stru_PatBed").Where(r => Data.Text(r["warddeptid"]) == ward).Select(r => Data.Text(r["bedid"])));
+            return string.Join(";", Data.Match("stru_PatBed", "warddeptid", ward).Select(r => Data.Text(r["bedid"])));
         }
 
         /// <summary>
@@ -68,7 +68,7 @@ namespace Backend
             DataRow bed = Data.Lookup("stru_PatBed", "deptbed", deptbed);
             if (bed == null || (direction != "1" && direction != "-1"))
                 return "";
-            List<DataRow> ward = Data.Find("stru_PatBed").Where(r => Data.Text(r["warddeptid"]) == Data.Text(bed["warddeptid"])).ToList();
+            List<DataRow> ward = Data.Match("stru_PatBed", "warddeptid", bed["warddeptid"]);
             int next = ward.IndexOf(bed) + int.Parse(direction);
             return next < 0 || next >= ward.Count ? "" : Data.Text(ward[next]["deptbed"]);
         }

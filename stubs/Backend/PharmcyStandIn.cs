@@ -1,6 +1,7 @@
 // Stand-in for the hospital's pharmacy service (Service_Pharmcy_IIS.IService_Pharmcy): drugs, issue
 // records, storage locations, stock per location with its history, and dispensing, over data.xml.
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using Calvalia.SOA.Mobile5.Service_IIS.Service_Pharmcy_IIS;
@@ -29,7 +30,7 @@ namespace Backend
         /// </summary>
         public stru_DrugDih[] GetDrugDihError()
         {
-            return Data.Fill<stru_DrugDih>(Data.Find("stru_DrugDih").Where(r => Data.Text(r["errorflag"]) == "0"));
+            return Data.Fill<stru_DrugDih>(Data.Match("stru_DrugDih", "errorflag", "0"));
         }
 
         /// <summary>
@@ -145,7 +146,7 @@ namespace Backend
 
         public stru_DrusLocation[] GetDrugLocateionList(string position)
         {
-            return Data.Fill<stru_DrusLocation>(Data.Find("stru_DrusLocation").Where(r => Data.Text(r["drLocation"]) == position));
+            return Data.Fill<stru_DrusLocation>(Data.Match("stru_DrusLocation", "drLocation", position));
         }
 
         public stru_DrusLocation[] GetDrugLocateionListbyDrcode(string drcode, string sDeptid)
@@ -155,17 +156,17 @@ namespace Backend
 
         public stru_DrugOut_Locaction[] GetDrugoutLocateionList(string pageno)
         {
-            return Data.Fill<stru_DrugOut_Locaction>(Data.Find("stru_DrugOut_Locaction").Where(r => Data.Text(r["drPageNo"]) == pageno));
+            return Data.Fill<stru_DrugOut_Locaction>(Data.Match("stru_DrugOut_Locaction", "drPageNo", pageno));
         }
 
         public stur_DrugIntmp[] GetDrugDihListbyDrugIn(string barcode)
         {
-            return Data.Fill<stur_DrugIntmp>(Data.Find("stur_DrugIntmp").Where(r => Data.Text(r["barcode"]) == barcode));
+            return Data.Fill<stur_DrugIntmp>(Data.Match("stur_DrugIntmp", "barcode", barcode));
         }
 
         public stru_DrusLocationDetail[] GetDrugLocateionHistoryList(string position)
         {
-            return Data.Fill<stru_DrusLocationDetail>(Data.Find("stru_DrusLocationDetail").Where(r => Data.Text(r["drLocation"]) == position));
+            return Data.Fill<stru_DrusLocationDetail>(Data.Match("stru_DrusLocationDetail", "drLocation", position));
         }
 
         public stru_DrusLocationDetail[] GetDrugLocateionListHistorybyDrcode(string drcode, string sDeptid)
@@ -178,7 +179,7 @@ namespace Backend
         /// </summary>
         public stru_PatientDrug[] GetPatientPdrugDoDetail(string sLabelCode)
         {
-            return Data.Fill<stru_PatientDrug>(Data.Find("stru_PatientDrug").Where(r => Data.Text(r["labelrdn"]) == sLabelCode)
+            return Data.Fill<stru_PatientDrug>(Data.Match("stru_PatientDrug", "labelrdn", sLabelCode)
                 .OrderByDescending(r => Data.Time(r["datedo"])).Take(10));
         }
 
@@ -198,7 +199,7 @@ namespace Backend
             }).ToArray();
         }
 
-        private static System.Collections.Generic.IEnumerable<DataRow> ByPinyin(string table, string py)
+        private static IEnumerable<DataRow> ByPinyin(string table, string py)
         {
             return Data.Find(table).Where(r => Data.Text(r["py"]).StartsWith((py ?? "").ToUpperInvariant(), StringComparison.Ordinal));
         }

@@ -81,7 +81,7 @@ namespace Backend
         public DataSet GetEmp_GroupDRInfo(string sType, string sParm)
         {
             string column = sType == "0" ? "deptid" : sType == "1" ? "attending" : sType == "2" ? "empid" : null;
-            return Data.Answer("emp_group", column == null ? new DataRow[0] : Data.Find("emp_group").Where(r => Data.Text(r[column]) == sParm));
+            return Data.Answer("emp_group", column == null ? new DataRow[0] : Data.Match("emp_group", column, sParm));
         }
 
         public long QC_UpdateQC_Oper(long mrn, long series, long rdn, string oper_statics, string sOperJP)
@@ -95,7 +95,7 @@ namespace Backend
         /// </summary>
         internal static long UpdateQuality(long mrn, long series, long rdn, string oper_statics, string sOperJP)
         {
-            List<DataRow> surgeries = Data.Find("stru_PatOper").Where(r => Data.Number(r["mrn"]) == mrn && Data.Number(r["series"]) == series && Data.Number(r["rdn"]) == rdn).ToList();
+            List<DataRow> surgeries = Data.Match("stru_PatOper", "mrn", mrn, "series", series, "rdn", rdn);
             surgeries.ForEach(r => Data.Set(r, "oper_statics", oper_statics, "qcjp", sOperJP));
             return surgeries.Count;
         }
