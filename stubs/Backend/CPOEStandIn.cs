@@ -146,7 +146,7 @@ namespace Backend
             return Record(sExemode, orderno, mark, dodate, mrn, series, domany, docode, reasonmark, sRelaMark, checker, devicetype, sResultcode, pAllergyItem, operdept, operjp);
         }
 
-        private static string Record(string sExemode, string orderno, string mark, string dodate, string mrn, string series, string domany, string docode, string reasonmark, string sRelaMark, string checker, string devicetype, string resultcode, string allergyItem, string operdept, string operjp)
+        internal static string Record(string sExemode, string orderno, string mark, string dodate, string mrn, string series, string domany, string docode, string reasonmark, string sRelaMark, string checker, string devicetype, string resultcode, string allergyItem, string operdept, string operjp)
         {
             DataRow order = Data.Match("stru_PatOrderList", "orderno", orderno, "mrn", mrn, "series", series).FirstOrDefault();
             if (order == null || (sExemode != "0" && sExemode != "1" && sExemode != "2"))

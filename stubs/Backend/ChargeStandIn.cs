@@ -26,13 +26,11 @@ namespace Backend
         /// </summary>
         public string ExecuteDo(string mrn, string series, string ordertype, string orderno, string exeOrdercode, string exeOrderrdn, string exeMany, string exeremark, string dr, string deptin, string operdept, string operjp)
         {
-            DataRow order = Data.Match("stru_PatOrderList", "orderno", orderno, "mrn", mrn, "series", series).FirstOrDefault();
-            if (order == null)
+            if (!Data.Match("stru_PatOrderList", "orderno", orderno, "mrn", mrn, "series", series).Any())
                 return "0";
             decimal many = decimal.Parse(exeMany, CultureInfo.InvariantCulture);
-            long execrdn = Data.AddNumbered("stru_PatOrderDo", "execrdn", "orderno", orderno, "mrn", mrn, "series", series, "WARD", order["deptid"], "bedid", order["bedid"],
-                "ordertype", ordertype, "ordercode", order["ordercode"], "execcode", exeOrdercode, "execname", order["ordername"], "execmany", many, "execmark", exeremark,
-                "execflag", "1", "EXCEPTDATE", DateTime.Now, "EXECDATE", DateTime.Now, "execuser", operjp, "DEPTID", deptin, "EXECDEPTID", operdept, "RELARDN", exeOrderrdn);
+            string execrdn = CPOEStandIn.Record("1", orderno, exeremark, "", mrn, series, exeMany, exeOrdercode, "", "", "", "", "", "", operdept, operjp);
+            Data.Set(Data.Lookup("stru_PatOrderDo", "execrdn", execrdn), "ordertype", ordertype, "DEPTID", deptin, "RELARDN", exeOrderrdn);
             decimal total = 0;
             foreach (DataRow item in Items(exeOrdercode))
             {
