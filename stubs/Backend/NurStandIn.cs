@@ -281,7 +281,7 @@ namespace Backend
         private static string Serialize(Stru_Ass[] items)
         {
             var text = new StringBuilder();
-            using (var writer = System.Xml.XmlWriter.Create(text))
+            using (var writer = System.Xml.XmlWriter.Create(text, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = true }))
                 new DataContractSerializer(typeof(Stru_Ass[])).WriteObject(writer, items ?? new Stru_Ass[0]);
             return text.ToString();
         }

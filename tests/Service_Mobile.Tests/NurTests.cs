@@ -1,6 +1,7 @@
 using System;
+using System.IO;
 using System.Linq;
-using System.Text;
+using System.Xml;
 using Calvalia.SOA.Mobile5.Service_IIS.Service_Nur_IIS;
 using Xunit;
 
@@ -23,6 +24,14 @@ namespace Service_Mobile.Tests
                 new Stru_Ass { setno = "1", mark = "体温", normal = "36-37.3", wnl = "℃", cpt = "腋测", phcode = "101", phvalue = temperature },
                 new Stru_Ass { setno = "2", mark = "皮肤", phcode = "301", phvalue = "完整", str_ChildAss = new[] { new Stru_Ass { setno = "1", mark = "部位", phvalue = "背部" } } },
             };
+        }
+
+        /// <summary>Loads the bytes of a Base64 answer as a handheld loads a file or a stream.</summary>
+        private static XmlDocument Document(string base64)
+        {
+            var document = new XmlDocument();
+            document.Load(new MemoryStream(Convert.FromBase64String(base64)));
+            return document;
         }
 
         [Fact]
@@ -119,8 +128,7 @@ namespace Service_Mobile.Tests
             Assert.Equal(new[] { "体温36.8", "皮肤完整" }, saved.Select(a => a.mark + a.phvalue));
             Assert.Equal("背部", saved[1].str_ChildAss.Single().phvalue);
             Assert.Equal(rdn, service.EMR_Nursing_SaveAssessmentWhole("", rdn, "100004", "1", "I", "02", "3", Items("37.1"), "李四", "女", "8", "2026-12-14 10:00:00", "0302", "L001"));
-            string xml = Encoding.UTF8.GetString(Convert.FromBase64String(service.GetAssmentWholeToBase64("", "100004", "1", rdn, "3", "", "")));
-            Assert.Contains("<phvalue>37.1</phvalue>", xml);
+            Assert.Contains("<phvalue>37.1</phvalue>", Document(service.GetAssmentWholeToBase64("", "100004", "1", rdn, "3", "", "")).OuterXml);
 
             var profile = new Stru_PatInfo { mrn = 100004, series = 1, pname = "李四", psex = "女", age = 8, kin = "李父" };
             var signs = new[] { new Stru_VitalSign { phcode = "101", phvalue = "37.2", phrcd = "腋温", punit = "℃" } };
@@ -129,8 +137,7 @@ namespace Service_Mobile.Tests
             Assert.Equal(admission, Assert.Single(service.EMR_Nusing_GetRecOfAdmissionAss("", "100004", "1", "", "")).rdn);
             Assert.Contains("37.2", service.EMR_Nusing_GetVitaList("", "100004", "1", "", "").Select(v => v.phvalue));
 
-            string chart = Encoding.UTF8.GetString(Convert.FromBase64String(service.GetPatRasModelid("", "100001", "1", "", "")));
-            Assert.Contains("<phvalue>骶尾部2x3</phvalue>", chart);
+            Assert.Contains("<phvalue>骶尾部2x3</phvalue>", Document(service.GetPatRasModelid("", "100001", "1", "", "")).OuterXml);
         }
 
         [Fact]
