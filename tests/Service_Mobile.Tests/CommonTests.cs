@@ -16,7 +16,7 @@ namespace Service_Mobile.Tests
         }
 
         [Fact]
-        public void J2_SignInAndOut()
+        public void SignInAndOut()
         {
             var service = fixture.Service;
             Assert.Equal("1", service.Common_LogIn("", "0301", "N001", "1234", "NurseMobile"));
@@ -48,7 +48,7 @@ namespace Service_Mobile.Tests
         }
 
         [Fact]
-        public void J3_UserAndDepartmentFacts()
+        public void UserAndDepartmentFacts()
         {
             var service = fixture.Service;
             Assert.Equal("Y", service.Common_GetUserRight("", "N001", "0301", "NurseMobile"));
@@ -61,7 +61,7 @@ namespace Service_Mobile.Tests
         }
 
         [Fact]
-        public void J4_ClientHousekeeping()
+        public void ClientHousekeeping()
         {
             var service = fixture.Service;
             Assert.Equal("5.1.7", service.Common_myVersionCheck("", "PharmacyMobile"));
@@ -74,7 +74,7 @@ namespace Service_Mobile.Tests
         }
 
         [Fact]
-        public void J5_LicenceAndRegistrationAreRefused()
+        public void LicenceAndRegistrationAreRefused()
         {
             Assert.Equal("M", fixture.Service.Common_CheckClientLisence("", "PDA-0001", "NurseMobile"));
             Assert.Equal("", fixture.Service.Common_CheckRegisterCode());

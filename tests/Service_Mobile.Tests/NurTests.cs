@@ -35,7 +35,7 @@ namespace Service_Mobile.Tests
         }
 
         [Fact]
-        public void J21_CareGroups()
+        public void CareGroups()
         {
             var service = fixture.Service;
             Assert.Equal(new[] { "组长/王护士", "组员/周护士" }, service.GetEmp_GroupDR("", "0", "0301").Select(g => g.author + "/" + g.name));
@@ -44,7 +44,7 @@ namespace Service_Mobile.Tests
         }
 
         [Fact]
-        public void J27_NursingFormsAndTemplates()
+        public void NursingFormsAndTemplates()
         {
             var service = fixture.Service;
             Assert.Equal(new[] { "清醒", "嗜睡", "昏迷" }, service.EMR_Nursing_GetAdjList("", "0", "103", "", "", "").Select(a => a.phadj));
@@ -68,7 +68,7 @@ namespace Service_Mobile.Tests
         }
 
         [Fact]
-        public void J28_VitalSignsAndPhysiologicalRecords()
+        public void VitalSignsAndPhysiologicalRecords()
         {
             var service = fixture.Service;
             Assert.Equal(new[] { "37.8", "88", "36.9" }, service.EMR_Nusing_GetVitaList("", "100001", "1", "", "").Select(v => v.phvalue));
@@ -94,7 +94,7 @@ namespace Service_Mobile.Tests
         }
 
         [Fact]
-        public void J29_StructuredNursingRecordLists()
+        public void StructuredNursingRecordLists()
         {
             var service = fixture.Service;
             Assert.Equal(new[] { "8101", "8102", "8105" }, service.EMR_Nusing_GetList("", "100001", "1", "", "").Select(r => r.rdn));
@@ -107,7 +107,7 @@ namespace Service_Mobile.Tests
         }
 
         [Fact]
-        public void J30_NursingLevel()
+        public void NursingLevel()
         {
             var service = fixture.Service;
             Assert.Equal("二级护理", Assert.Single(service.EMR_Nusing_GetPNURInfo("", "100001", "1", "", "")).diag);
@@ -117,7 +117,7 @@ namespace Service_Mobile.Tests
         }
 
         [Fact]
-        public void J31_NursingAssessments()
+        public void NursingAssessments()
         {
             var service = fixture.Service;
             Assert.Equal("刘一", Assert.Single(service.EMR_Nusing_GetRecPatInfo("", "100001", "1", "", "")).pname);

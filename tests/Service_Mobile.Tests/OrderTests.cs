@@ -15,7 +15,7 @@ namespace Service_Mobile.Tests
         }
 
         [Fact]
-        public void J11_LocateAPatientsRecordAndOrders()
+        public void LocateAPatientsRecordAndOrders()
         {
             var service = fixture.Service;
             Assert.Equal(new[] { "8001", "8002" }, service.Order_GetLocateEmrIndex("", "100001", "1", "I").Select(i => i.rdn));
@@ -23,7 +23,7 @@ namespace Service_Mobile.Tests
         }
 
         [Fact]
-        public void J12_OrderAndExecutionLists()
+        public void OrderAndExecutionLists()
         {
             var service = fixture.Service;
             Assert.Equal(new[] { "3001", "3101", "3103", "3201" }, service.Order_Get_Orderlist("", "0", "100001", "1", "", "", "", "", "").Select(o => o.orderno));
@@ -48,7 +48,7 @@ namespace Service_Mobile.Tests
         }
 
         [Fact]
-        public void J13_BarcodeScan()
+        public void BarcodeScan()
         {
             var service = fixture.Service;
             var bar = service.Order_GetBarContent("", "0", "L7001", "", "");
@@ -70,7 +70,7 @@ namespace Service_Mobile.Tests
         }
 
         [Fact]
-        public void J14_CheckAndExecuteAnOrder()
+        public void CheckAndExecuteAnOrder()
         {
             var service = fixture.Service;
             Assert.Contains("01|患者拒绝", service.Order_GetUnDoReason().Split(';'));
@@ -84,7 +84,7 @@ namespace Service_Mobile.Tests
         }
 
         [Fact]
-        public void J15_AllergyTests()
+        public void AllergyTests()
         {
             var service = fixture.Service;
             Assert.Equal("青霉素", Assert.Single(service.Order_Get_AllergyListExe("", "0", "100004", "", "")).ypmc);
@@ -97,7 +97,7 @@ namespace Service_Mobile.Tests
         }
 
         [Fact]
-        public void J16_NarcoticAdministrationRecord()
+        public void NarcoticAdministrationRecord()
         {
             var service = fixture.Service;
             long rdn = service.Order_Narcoticadministration_Save(0, "01", "0302-01", "张三", 100003, 2, 3003, "吗啡注射液", "10mg im", new DateTime(2026, 12, 14, 9, 0, 0), "10mg", "0", "注射", "N002", "N003", "D002", "N002");
@@ -108,7 +108,7 @@ namespace Service_Mobile.Tests
         }
 
         [Fact]
-        public void J17_ExecutionWithCharges()
+        public void ExecutionWithCharges()
         {
             var service = fixture.Service;
             Assert.Equal(new[] { "F001", "F002" }, service.Charge_Get_OrderToCharge("", "C001", "", "").Select(c => c.c1));
@@ -121,7 +121,7 @@ namespace Service_Mobile.Tests
         }
 
         [Fact]
-        public void J18_HandheldDeviceRegistry()
+        public void HandheldDeviceRegistry()
         {
             var service = fixture.Service;
             Assert.True(service.Phone_SaveEC_SOA_SYS_PhoneInfo("", "SN-T18", "SC-T18", "0401", "A001"));

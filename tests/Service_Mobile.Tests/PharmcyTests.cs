@@ -16,7 +16,7 @@ namespace Service_Mobile.Tests
         }
 
         [Fact]
-        public void J6_DrugLookup()
+        public void DrugLookup()
         {
             var service = fixture.Service;
             Assert.Equal(new[] { "D0001", "D0004" }, service.Pharmcy_GetDrugList("", "a").Select(d => d.drCode));
@@ -27,7 +27,7 @@ namespace Service_Mobile.Tests
         }
 
         [Fact]
-        public void J7_DrugIssueRegister()
+        public void DrugIssueRegister()
         {
             var service = fixture.Service;
             var begin = new DateTime(2026, 12, 1);
@@ -37,7 +37,7 @@ namespace Service_Mobile.Tests
         }
 
         [Fact]
-        public void J8_StorageLocations()
+        public void StorageLocations()
         {
             var service = fixture.Service;
             string rdn = service.Pharmcy_drugLocation_save("", "0", "0901", "L-TEST-8", "CS9-B-1", "2", "4", "6", "常温", "0", "P001", "0901");
@@ -54,7 +54,7 @@ namespace Service_Mobile.Tests
         }
 
         [Fact]
-        public void J9_StockIntoAndOutOfALocation()
+        public void StockIntoAndOutOfALocation()
         {
             var service = fixture.Service;
             string rdn = service.Pharmcy_drugLocation_PutIn("", "0", "入库", "0901", "L-0901-A2", "B2-TEST-9", "D0004", "盒", "30", "104", "15", "3", "P001", "0901");
@@ -97,7 +97,7 @@ namespace Service_Mobile.Tests
         }
 
         [Fact]
-        public void J10_DispensingScan()
+        public void DispensingScan()
         {
             var service = fixture.Service;
             Assert.Equal(new[] { "0" }, service.Pharmcy_GetPatientPdrugDoDetail("", "7004").Select(d => d.sendflag));

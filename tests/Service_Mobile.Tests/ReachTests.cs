@@ -13,7 +13,7 @@ namespace Service_Mobile.Tests
         }
 
         [Fact]
-        public void J1_ReachTheService()
+        public void ReachTheService()
         {
             Assert.Equal("You entered: 42", fixture.Service.GetData(42));
         }

@@ -24,7 +24,7 @@ namespace Service_Mobile.Tests
         }
 
         [Fact]
-        public void J24_ExaminationAndLaboratoryReports()
+        public void ExaminationAndLaboratoryReports()
         {
             var service = fixture.Service;
             Assert.Equal(new[] { "R3101", "R3103" }, service.Report_Get_list("", 100001, December, EndOfDecember, "", "", "").Select(r => r.REPO));
@@ -48,7 +48,7 @@ namespace Service_Mobile.Tests
         }
 
         [Fact]
-        public void J25_SurgeryListsAndQualityStatus()
+        public void SurgeryListsAndQualityStatus()
         {
             var service = fixture.Service;
             var from = new DateTime(2026, 12, 12);
@@ -78,7 +78,7 @@ namespace Service_Mobile.Tests
         }
 
         [Fact]
-        public void J26_Consultations()
+        public void Consultations()
         {
             var service = fixture.Service;
             Assert.Equal("刘一 内科一病区 01床", Assert.Single(service.Consultation_Get_list("", "0", "100001", "1", "", "", "", "", "")).prtitle);
@@ -89,7 +89,7 @@ namespace Service_Mobile.Tests
         }
 
         [Fact]
-        public void J32_SterilePackages()
+        public void SterilePackages()
         {
             var service = fixture.Service;
             var bao = service.GetGysBaoXX("P2026120001");
@@ -114,7 +114,7 @@ namespace Service_Mobile.Tests
         }
 
         [Fact]
-        public void J33_BloodBank()
+        public void BloodBank()
         {
             var service = fixture.Service;
             Assert.Equal(new[] { "X3001", "X3002" }, Column(service.Blood_Getlist("", "0", "100003"), "xdh"));

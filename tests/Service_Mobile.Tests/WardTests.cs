@@ -15,7 +15,7 @@ namespace Service_Mobile.Tests
         }
 
         [Fact]
-        public void J19_DoctorsBedList()
+        public void DoctorsBedList()
         {
             var service = fixture.Service;
             Assert.Equal(new[] { 100001L, 100002L }, service.Patient_GetBedLists("", "0310", "1", "D001").Select(b => b.mrn));
@@ -37,7 +37,7 @@ namespace Service_Mobile.Tests
         }
 
         [Fact]
-        public void J20_WardBedsAndNursingCards()
+        public void WardBedsAndNursingCards()
         {
             var service = fixture.Service;
             Assert.Equal(new[] { "刘一", "陈二" }, service.Ward_GetPatBed("", "0", "0301", "").Select(b => b.pname));
@@ -53,7 +53,7 @@ namespace Service_Mobile.Tests
         }
 
         [Fact]
-        public void J22_DietOrdersAndMeals()
+        public void DietOrdersAndMeals()
         {
             var service = fixture.Service;
             Assert.Equal(new[] { 56, 34 }, service.Food_GetBedlist("", "0301").Select(b => b.age));
@@ -80,7 +80,7 @@ namespace Service_Mobile.Tests
         }
 
         [Fact]
-        public void J23_KitchenPreparationAndDelivery()
+        public void KitchenPreparationAndDelivery()
         {
             var service = fixture.Service;
             service.Food_PatFoodSave("", "0", "100002", "1", "I", "陈二", "2026-12-21", "早", "2", "1", "1", "1", "0301", "K001");
